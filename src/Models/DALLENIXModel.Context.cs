@@ -1,8 +1,8 @@
 namespace TALTAREL.Models
 {
     using System;
-    using System.Data.Objects;
-    using System.Data.Objects.DataClasses;
+    using System.Data.Entity.Core.Objects;
+    using System.Data.Entity.Core.Objects.DataClasses;
 
 
     public class DBContainer : ObjectContext
@@ -19,7 +19,7 @@ namespace TALTAREL.Models
             this.ContextOptions.LazyLoadingEnabled = true;
         }
 
-        public DBContainer(System.Data.EntityClient.EntityConnection connection)
+        public DBContainer(System.Data.Entity.Core.EntityClient.EntityConnection connection)
             : base(connection, "DBContainer")
         {
             this.ContextOptions.LazyLoadingEnabled = true;

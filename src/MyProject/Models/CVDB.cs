@@ -1,7 +1,7 @@
 namespace TALTAREL.Models {
     using System;
-    using System.Data.Objects;
-    using System.Data.Objects.DataClasses;
+    using System.Data.Entity.Core.Objects;
+    using System.Data.Entity.Core.Objects.DataClasses;
     using System.Runtime.Serialization;
     using System.Xml.Serialization;
     
@@ -35,7 +35,7 @@ namespace TALTAREL.Models {
             }
             set {
                 this.ReportPropertyChanging("MessageID");
-                this._MessageID = System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._MessageID = System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("MessageID");
             }
         }
@@ -47,7 +47,7 @@ namespace TALTAREL.Models {
             }
             set {
                 this.ReportPropertyChanging("Status");
-                this._Status = System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._Status = System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Status");
             }
         }
@@ -59,7 +59,7 @@ namespace TALTAREL.Models {
             }
             set {
                 this.ReportPropertyChanging("FK_UserSendID");
-                this._FK_UserSendID = System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._FK_UserSendID = System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("FK_UserSendID");
             }
         }
@@ -71,7 +71,7 @@ namespace TALTAREL.Models {
             }
             set {
                 this.ReportPropertyChanging("FK_UserReceiptID");
-                this._FK_UserReceiptID = System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._FK_UserReceiptID = System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("FK_UserReceiptID");
             }
         }
@@ -83,7 +83,7 @@ namespace TALTAREL.Models {
             }
             set {
                 this.ReportPropertyChanging("MessageDatetime");
-                this._MessageDatetime = System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._MessageDatetime = System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("MessageDatetime");
             }
         }
@@ -95,7 +95,7 @@ namespace TALTAREL.Models {
             }
             set {
                 this.ReportPropertyChanging("MessageTitle");
-                this._MessageTitle = System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._MessageTitle = System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("MessageTitle");
             }
         }
@@ -107,7 +107,7 @@ namespace TALTAREL.Models {
             }
             set {
                 this.ReportPropertyChanging("MessageContent");
-                this._MessageContent = System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._MessageContent = System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("MessageContent");
             }
         }
@@ -119,7 +119,7 @@ namespace TALTAREL.Models {
             }
             set {
                 this.ReportPropertyChanging("MessageDesc");
-                this._MessageDesc = System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._MessageDesc = System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("MessageDesc");
             }
         }
@@ -131,7 +131,7 @@ namespace TALTAREL.Models {
             }
             set {
                 this.ReportPropertyChanging("StatusText");
-                this._StatusText = System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._StatusText = System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("StatusText");
             }
         }
@@ -143,7 +143,7 @@ namespace TALTAREL.Models {
             }
             set {
                 this.ReportPropertyChanging("UserNameSend");
-                this._UserNameSend = System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._UserNameSend = System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("UserNameSend");
             }
         }
@@ -155,7 +155,7 @@ namespace TALTAREL.Models {
             }
             set {
                 this.ReportPropertyChanging("FullNameSend");
-                this._FullNameSend = System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._FullNameSend = System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("FullNameSend");
             }
         }
@@ -167,7 +167,7 @@ namespace TALTAREL.Models {
             }
             set {
                 this.ReportPropertyChanging("UserNameReceipt");
-                this._UserNameReceipt = System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._UserNameReceipt = System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("UserNameReceipt");
             }
         }
@@ -179,7 +179,7 @@ namespace TALTAREL.Models {
             }
             set {
                 this.ReportPropertyChanging("UserFullNameReceipt");
-                this._UserFullNameReceipt = System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._UserFullNameReceipt = System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("UserFullNameReceipt");
             }
         }
@@ -215,7 +215,7 @@ namespace TALTAREL.Models {
             }
             set {
                 this.ReportPropertyChanging("UserName");
-                this._UserName = System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._UserName = System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("UserName");
             }
         }
@@ -227,7 +227,7 @@ namespace TALTAREL.Models {
             }
             set {
                 this.ReportPropertyChanging("UserFullName");
-                this._UserFullName = System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._UserFullName = System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("UserFullName");
             }
         }
@@ -239,7 +239,7 @@ namespace TALTAREL.Models {
             }
             set {
                 this.ReportPropertyChanging("UserPicture");
-                this._UserPicture = System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._UserPicture = System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("UserPicture");
             }
         }
@@ -251,7 +251,7 @@ namespace TALTAREL.Models {
             }
             set {
                 this.ReportPropertyChanging("MessageID");
-                this._MessageID = System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._MessageID = System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("MessageID");
             }
         }
@@ -263,7 +263,7 @@ namespace TALTAREL.Models {
             }
             set {
                 this.ReportPropertyChanging("Status");
-                this._Status = System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._Status = System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Status");
             }
         }
@@ -275,7 +275,7 @@ namespace TALTAREL.Models {
             }
             set {
                 this.ReportPropertyChanging("FK_UserSendID");
-                this._FK_UserSendID = System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._FK_UserSendID = System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("FK_UserSendID");
             }
         }
@@ -287,7 +287,7 @@ namespace TALTAREL.Models {
             }
             set {
                 this.ReportPropertyChanging("FK_UserReceiptID");
-                this._FK_UserReceiptID = System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._FK_UserReceiptID = System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("FK_UserReceiptID");
             }
         }
@@ -299,7 +299,7 @@ namespace TALTAREL.Models {
             }
             set {
                 this.ReportPropertyChanging("MessageDatetime");
-                this._MessageDatetime = System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._MessageDatetime = System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("MessageDatetime");
             }
         }
@@ -311,7 +311,7 @@ namespace TALTAREL.Models {
             }
             set {
                 this.ReportPropertyChanging("MessageTitle");
-                this._MessageTitle = System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._MessageTitle = System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("MessageTitle");
             }
         }
@@ -323,7 +323,7 @@ namespace TALTAREL.Models {
             }
             set {
                 this.ReportPropertyChanging("MessageContent");
-                this._MessageContent = System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._MessageContent = System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("MessageContent");
             }
         }
@@ -335,7 +335,7 @@ namespace TALTAREL.Models {
             }
             set {
                 this.ReportPropertyChanging("MessageDesc");
-                this._MessageDesc = System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._MessageDesc = System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("MessageDesc");
             }
         }
@@ -347,7 +347,7 @@ namespace TALTAREL.Models {
             }
             set {
                 this.ReportPropertyChanging("MessageUnRead");
-                this._MessageUnRead = System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._MessageUnRead = System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("MessageUnRead");
             }
         }
@@ -359,7 +359,7 @@ namespace TALTAREL.Models {
             }
             set {
                 this.ReportPropertyChanging("MessageIsReply");
-                this._MessageIsReply = System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._MessageIsReply = System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("MessageIsReply");
             }
         }
@@ -395,7 +395,7 @@ namespace TALTAREL.Models {
             }
             set {
                 this.ReportPropertyChanging("UserName");
-                this._UserName = System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._UserName = System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("UserName");
             }
         }
@@ -407,7 +407,7 @@ namespace TALTAREL.Models {
             }
             set {
                 this.ReportPropertyChanging("UserFullName");
-                this._UserFullName = System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._UserFullName = System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("UserFullName");
             }
         }
@@ -419,7 +419,7 @@ namespace TALTAREL.Models {
             }
             set {
                 this.ReportPropertyChanging("UserPicture");
-                this._UserPicture = System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._UserPicture = System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("UserPicture");
             }
         }
@@ -431,7 +431,7 @@ namespace TALTAREL.Models {
             }
             set {
                 this.ReportPropertyChanging("MessageID");
-                this._MessageID = System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._MessageID = System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("MessageID");
             }
         }
@@ -443,7 +443,7 @@ namespace TALTAREL.Models {
             }
             set {
                 this.ReportPropertyChanging("Status");
-                this._Status = System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._Status = System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Status");
             }
         }
@@ -455,7 +455,7 @@ namespace TALTAREL.Models {
             }
             set {
                 this.ReportPropertyChanging("FK_UserSendID");
-                this._FK_UserSendID = System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._FK_UserSendID = System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("FK_UserSendID");
             }
         }
@@ -467,7 +467,7 @@ namespace TALTAREL.Models {
             }
             set {
                 this.ReportPropertyChanging("FK_UserReceiptID");
-                this._FK_UserReceiptID = System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._FK_UserReceiptID = System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("FK_UserReceiptID");
             }
         }
@@ -479,7 +479,7 @@ namespace TALTAREL.Models {
             }
             set {
                 this.ReportPropertyChanging("MessageDatetime");
-                this._MessageDatetime = System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._MessageDatetime = System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("MessageDatetime");
             }
         }
@@ -491,7 +491,7 @@ namespace TALTAREL.Models {
             }
             set {
                 this.ReportPropertyChanging("MessageTitle");
-                this._MessageTitle = System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._MessageTitle = System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("MessageTitle");
             }
         }
@@ -503,7 +503,7 @@ namespace TALTAREL.Models {
             }
             set {
                 this.ReportPropertyChanging("MessageContent");
-                this._MessageContent = System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._MessageContent = System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("MessageContent");
             }
         }
@@ -515,7 +515,7 @@ namespace TALTAREL.Models {
             }
             set {
                 this.ReportPropertyChanging("MessageDesc");
-                this._MessageDesc = System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._MessageDesc = System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("MessageDesc");
             }
         }
@@ -527,7 +527,7 @@ namespace TALTAREL.Models {
             }
             set {
                 this.ReportPropertyChanging("MessageUnRead");
-                this._MessageUnRead = System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._MessageUnRead = System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("MessageUnRead");
             }
         }
@@ -539,7 +539,7 @@ namespace TALTAREL.Models {
             }
             set {
                 this.ReportPropertyChanging("MessageIsReply");
-                this._MessageIsReply = System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._MessageIsReply = System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("MessageIsReply");
             }
         }
@@ -574,7 +574,7 @@ namespace TALTAREL.Models {
             }
             set {
                 this.ReportPropertyChanging("PhotoID");
-                this._PhotoID = System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._PhotoID = System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("PhotoID");
             }
         }
@@ -586,7 +586,7 @@ namespace TALTAREL.Models {
             }
             set {
                 this.ReportPropertyChanging("Status");
-                this._Status = System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._Status = System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("Status");
             }
         }
@@ -598,7 +598,7 @@ namespace TALTAREL.Models {
             }
             set {
                 this.ReportPropertyChanging("AlbumID");
-                this._AlbumID = System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._AlbumID = System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("AlbumID");
             }
         }
@@ -610,7 +610,7 @@ namespace TALTAREL.Models {
             }
             set {
                 this.ReportPropertyChanging("Description");
-                this._Description = System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._Description = System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Description");
             }
         }
@@ -622,7 +622,7 @@ namespace TALTAREL.Models {
             }
             set {
                 this.ReportPropertyChanging("DateUpload");
-                this._DateUpload = System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._DateUpload = System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("DateUpload");
             }
         }
@@ -634,7 +634,7 @@ namespace TALTAREL.Models {
             }
             set {
                 this.ReportPropertyChanging("PhotoPath");
-                this._PhotoPath = System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._PhotoPath = System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("PhotoPath");
             }
         }
@@ -646,7 +646,7 @@ namespace TALTAREL.Models {
             }
             set {
                 this.ReportPropertyChanging("StatusText");
-                this._StatusText = System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._StatusText = System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("StatusText");
             }
         }
@@ -658,7 +658,7 @@ namespace TALTAREL.Models {
             }
             set {
                 this.ReportPropertyChanging("AlbumName");
-                this._AlbumName = System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._AlbumName = System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("AlbumName");
             }
         }

@@ -1,14 +1,14 @@
 namespace TALTAREL.Models
 {
     using System;
-    using System.Data.Objects;
-    using System.Data.Objects.DataClasses;
+    using System.Data.Entity.Core.Objects;
+    using System.Data.Entity.Core.Objects.DataClasses;
     using System.Runtime.Serialization;
     using System.Xml.Serialization;
     
     [Serializable()]
     [DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="DB", Name="GetTopFiveBlogByUserID_Result")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="DB", Name="GetTopFiveBlogByUserID_Result")]
     public class GetTopFiveBlogByUserID_Result : ComplexObject
     {
         #region Factory Method
@@ -28,7 +28,7 @@ namespace TALTAREL.Models
         
         private global::System.String _BlogTitle;
         [DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String BlogTitle
         {
             get
@@ -45,7 +45,7 @@ namespace TALTAREL.Models
         
         private global::System.String _ImageUpload;
         [DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String ImageUpload
         {
             get
@@ -62,7 +62,7 @@ namespace TALTAREL.Models
         
         private global::System.Nullable<global::System.DateTime> _Datepost;
         [DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.DateTime> Datepost
         {
             get
@@ -79,7 +79,7 @@ namespace TALTAREL.Models
         
         private global::System.Int32 _BlogID;
         [DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Int32 BlogID
         {
             get
@@ -102,7 +102,7 @@ namespace TALTAREL.Models
     
     [Serializable()]
     [DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="DB", Name="GetTopFiveNewEvent_Result")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="DB", Name="GetTopFiveNewEvent_Result")]
     public class GetTopFiveNewEvent_Result : ComplexObject
     {
         #region Factory Method
@@ -122,7 +122,7 @@ namespace TALTAREL.Models
         
         private global::System.String _EventName;
         [DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String EventName
         {
             get
@@ -139,7 +139,7 @@ namespace TALTAREL.Models
         
         private global::System.String _EventTime;
         [DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String EventTime
         {
             get
@@ -156,7 +156,7 @@ namespace TALTAREL.Models
         
         private global::System.Nullable<global::System.DateTime> _EventDate;
         [DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.DateTime> EventDate
         {
             get
@@ -173,7 +173,7 @@ namespace TALTAREL.Models
         
         private global::System.String _EventImages;
         [DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String EventImages
         {
             get
@@ -190,7 +190,7 @@ namespace TALTAREL.Models
         
         private global::System.Int32 _EventID;
         [DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Int32 EventID
         {
             get
@@ -213,7 +213,7 @@ namespace TALTAREL.Models
     
     [Serializable()]
     [DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="DB", Name="GetUserByID_Result")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="DB", Name="GetUserByID_Result")]
     public class GetUserByID_Result : ComplexObject
     {
         #region Factory Method
@@ -241,7 +241,7 @@ namespace TALTAREL.Models
         
         private global::System.Int32 _UserID;
         [DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Int32 UserID
         {
             get
@@ -258,7 +258,7 @@ namespace TALTAREL.Models
         
         private global::System.String _UserStatus;
         [DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String UserStatus
         {
             get
@@ -275,7 +275,7 @@ namespace TALTAREL.Models
         
         private global::System.String _UserFullName;
         [DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String UserFullName
         {
             get
@@ -292,7 +292,7 @@ namespace TALTAREL.Models
         
         private global::System.String _UserAddLine;
         [DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String UserAddLine
         {
             get
@@ -309,7 +309,7 @@ namespace TALTAREL.Models
         
         private global::System.String _UserAddCity;
         [DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String UserAddCity
         {
             get
@@ -326,7 +326,7 @@ namespace TALTAREL.Models
         
         private global::System.String _UserName;
         [DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String UserName
         {
             get
@@ -343,7 +343,7 @@ namespace TALTAREL.Models
         
         private global::System.String _Password;
         [DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String Password
         {
             get
@@ -360,7 +360,7 @@ namespace TALTAREL.Models
         
         private global::System.String _UserPhone;
         [DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String UserPhone
         {
             get
@@ -377,7 +377,7 @@ namespace TALTAREL.Models
         
         private global::System.String _UserEmail;
         [DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String UserEmail
         {
             get
@@ -394,7 +394,7 @@ namespace TALTAREL.Models
         
         private global::System.String _UserPicture;
         [DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String UserPicture
         {
             get
@@ -411,7 +411,7 @@ namespace TALTAREL.Models
         
         private global::System.String _UserIDCard;
         [DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String UserIDCard
         {
             get
@@ -428,7 +428,7 @@ namespace TALTAREL.Models
         
         private global::System.DateTime _UserBirthday;
         [DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.DateTime UserBirthday
         {
             get
@@ -445,7 +445,7 @@ namespace TALTAREL.Models
         
         private global::System.String _UserGender;
         [DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String UserGender
         {
             get
@@ -462,7 +462,7 @@ namespace TALTAREL.Models
         
         private global::System.String _UserLevel;
         [DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String UserLevel
         {
             get
@@ -479,7 +479,7 @@ namespace TALTAREL.Models
         
         private global::System.String _UserReligion;
         [DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String UserReligion
         {
             get
@@ -496,7 +496,7 @@ namespace TALTAREL.Models
         
         private global::System.String _UserMaritalStatus;
         [DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String UserMaritalStatus
         {
             get
@@ -513,7 +513,7 @@ namespace TALTAREL.Models
         
         private global::System.String _UserCareer;
         [DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String UserCareer
         {
             get
@@ -530,7 +530,7 @@ namespace TALTAREL.Models
         
         private global::System.String _UserJobPosition;
         [DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String UserJobPosition
         {
             get
@@ -547,7 +547,7 @@ namespace TALTAREL.Models
         
         private global::System.String _UserWage;
         [DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String UserWage
         {
             get
@@ -564,7 +564,7 @@ namespace TALTAREL.Models
         
         private global::System.String _UserWorkingTime;
         [DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String UserWorkingTime
         {
             get
@@ -581,7 +581,7 @@ namespace TALTAREL.Models
         
         private global::System.String _UserFavColor;
         [DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String UserFavColor
         {
             get
@@ -598,7 +598,7 @@ namespace TALTAREL.Models
         
         private global::System.String _UserReadingBook;
         [DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String UserReadingBook
         {
             get
@@ -615,7 +615,7 @@ namespace TALTAREL.Models
         
         private global::System.String _UserFavPet;
         [DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String UserFavPet
         {
             get
@@ -632,7 +632,7 @@ namespace TALTAREL.Models
         
         private global::System.String _UserPeopleLike;
         [DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String UserPeopleLike
         {
             get
@@ -649,7 +649,7 @@ namespace TALTAREL.Models
         
         private global::System.String _UserPeopleDislike;
         [DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String UserPeopleDislike
         {
             get
@@ -666,7 +666,7 @@ namespace TALTAREL.Models
         
         private global::System.String _UserHobby;
         [DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String UserHobby
         {
             get
@@ -683,7 +683,7 @@ namespace TALTAREL.Models
         
         private global::System.String _UserLookingObj;
         [DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String UserLookingObj
         {
             get
@@ -700,7 +700,7 @@ namespace TALTAREL.Models
         
         private global::System.String _UserRequirements;
         [DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String UserRequirements
         {
             get
@@ -717,7 +717,7 @@ namespace TALTAREL.Models
         
         private global::System.String _UserPwdRecovery;
         [DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String UserPwdRecovery
         {
             get
@@ -734,7 +734,7 @@ namespace TALTAREL.Models
         
         private global::System.Boolean _UserIsVIP;
         [DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Boolean UserIsVIP
         {
             get
@@ -751,7 +751,7 @@ namespace TALTAREL.Models
         
         private global::System.Nullable<global::System.DateTime> _UserDatePayment;
         [DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.DateTime> UserDatePayment
         {
             get
@@ -768,7 +768,7 @@ namespace TALTAREL.Models
         
         private global::System.String _UserVideoUpload;
         [DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String UserVideoUpload
         {
             get
@@ -785,7 +785,7 @@ namespace TALTAREL.Models
         
         private global::System.String _UserDescriptions;
         [DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String UserDescriptions
         {
             get
@@ -802,7 +802,7 @@ namespace TALTAREL.Models
         
         private global::System.String _UserHeight;
         [DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String UserHeight
         {
             get
@@ -819,7 +819,7 @@ namespace TALTAREL.Models
         
         private global::System.String _UserWeight;
         [DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String UserWeight
         {
             get
@@ -836,7 +836,7 @@ namespace TALTAREL.Models
         
         private global::System.String _UserHope;
         [DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String UserHope
         {
             get
@@ -853,7 +853,7 @@ namespace TALTAREL.Models
         
         private global::System.String _UserFavFoods;
         [DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String UserFavFoods
         {
             get
@@ -870,7 +870,7 @@ namespace TALTAREL.Models
         
         private global::System.String _UserTimeContact;
         [DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String UserTimeContact
         {
             get
@@ -887,7 +887,7 @@ namespace TALTAREL.Models
         
         private global::System.String _UserOjbLikeDating;
         [DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String UserOjbLikeDating
         {
             get
@@ -904,7 +904,7 @@ namespace TALTAREL.Models
         
         private global::System.DateTime _UserRegisterDate;
         [DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.DateTime UserRegisterDate
         {
             get
@@ -921,7 +921,7 @@ namespace TALTAREL.Models
         
         private global::System.Int32 _UserEventParentID;
         [DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Int32 UserEventParentID
         {
             get
@@ -938,7 +938,7 @@ namespace TALTAREL.Models
         
         private global::System.String _UserType;
         [DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String UserType
         {
             get
@@ -955,7 +955,7 @@ namespace TALTAREL.Models
         
         private global::System.Nullable<global::System.Double> _VIPPeriod;
         [DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.Double> VIPPeriod
         {
             get
@@ -972,7 +972,7 @@ namespace TALTAREL.Models
         
         private global::System.Nullable<global::System.Double> _VIPRemain;
         [DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.Double> VIPRemain
         {
             get
@@ -989,7 +989,7 @@ namespace TALTAREL.Models
         
         private global::System.String _StatusText;
         [DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String StatusText
         {
             get
@@ -1006,7 +1006,7 @@ namespace TALTAREL.Models
         
         private global::System.String _EventParentName;
         [DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String EventParentName
         {
             get
@@ -1029,7 +1029,7 @@ namespace TALTAREL.Models
     
     [Serializable()]
     [DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="DB", Name="GetUserName_Result")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="DB", Name="GetUserName_Result")]
     public class GetUserName_Result : ComplexObject
     {
         #region Factory Method
@@ -1049,7 +1049,7 @@ namespace TALTAREL.Models
         
         private global::System.Int32 _UserID;
         [DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Int32 UserID
         {
             get
@@ -1066,7 +1066,7 @@ namespace TALTAREL.Models
         
         private global::System.String _UserFullName;
         [DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String UserFullName
         {
             get

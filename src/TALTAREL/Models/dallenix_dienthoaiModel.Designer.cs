@@ -1,17 +1,17 @@
 namespace TALTAREL.Models {
     
     
-    [global::System.Data.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="DB", Name="SearchAllFriendsOfCurrentUserIdByFullName_Result")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="DB", Name="SearchAllFriendsOfCurrentUserIdByFullName_Result")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.SerializableAttribute()]
-    public class SearchAllFriendsOfCurrentUserIdByFullName_Result : global::System.Data.Objects.DataClasses.ComplexObject {
+    public class SearchAllFriendsOfCurrentUserIdByFullName_Result : global::System.Data.Entity.Core.Objects.DataClasses.ComplexObject {
         public static SearchAllFriendsOfCurrentUserIdByFullName_Result CreateSearchAllFriendsOfCurrentUserIdByFullName_Result(int userIdOfFriend) {
             SearchAllFriendsOfCurrentUserIdByFullName_Result complexType = new SearchAllFriendsOfCurrentUserIdByFullName_Result();
             complexType.UserIdOfFriend = userIdOfFriend;
             return complexType;
         }
         private int _UserIdOfFriend;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int UserIdOfFriend {
             get {
@@ -19,12 +19,12 @@ namespace TALTAREL.Models {
             }
             set {
                 ReportPropertyChanging("UserIdOfFriend");
-                _UserIdOfFriend = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _UserIdOfFriend = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("UserIdOfFriend");
             }
         }
         private string _UserNameOfFriend;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string UserNameOfFriend {
             get {
@@ -32,12 +32,12 @@ namespace TALTAREL.Models {
             }
             set {
                 ReportPropertyChanging("UserNameOfFriend");
-                _UserNameOfFriend = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _UserNameOfFriend = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("UserNameOfFriend");
             }
         }
         private string _FullNameOfFriend;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string FullNameOfFriend {
             get {
@@ -45,12 +45,12 @@ namespace TALTAREL.Models {
             }
             set {
                 ReportPropertyChanging("FullNameOfFriend");
-                _FullNameOfFriend = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _FullNameOfFriend = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("FullNameOfFriend");
             }
         }
         private string _PictureOfFriend;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string PictureOfFriend {
             get {
@@ -58,16 +58,16 @@ namespace TALTAREL.Models {
             }
             set {
                 ReportPropertyChanging("PictureOfFriend");
-                _PictureOfFriend = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _PictureOfFriend = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("PictureOfFriend");
             }
         }
     }
     
-    [global::System.Data.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="DB", Name="UserSearch_Result")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="DB", Name="UserSearch_Result")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.SerializableAttribute()]
-    public class UserSearch_Result : global::System.Data.Objects.DataClasses.ComplexObject {
+    public class UserSearch_Result : global::System.Data.Entity.Core.Objects.DataClasses.ComplexObject {
         public static UserSearch_Result CreateUserSearch_Result(int userID, global::System.DateTime userBirthday) {
             UserSearch_Result complexType = new UserSearch_Result();
             complexType.UserID = userID;
@@ -75,7 +75,7 @@ namespace TALTAREL.Models {
             return complexType;
         }
         private int _UserID;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int UserID {
             get {
@@ -83,12 +83,12 @@ namespace TALTAREL.Models {
             }
             set {
                 ReportPropertyChanging("UserID");
-                _UserID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _UserID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("UserID");
             }
         }
         private string _UserFullName;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string UserFullName {
             get {
@@ -96,12 +96,12 @@ namespace TALTAREL.Models {
             }
             set {
                 ReportPropertyChanging("UserFullName");
-                _UserFullName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _UserFullName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("UserFullName");
             }
         }
         private string _UserName;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string UserName {
             get {
@@ -109,12 +109,12 @@ namespace TALTAREL.Models {
             }
             set {
                 ReportPropertyChanging("UserName");
-                _UserName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _UserName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("UserName");
             }
         }
         private global::System.DateTime _UserBirthday;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime UserBirthday {
             get {
@@ -122,12 +122,12 @@ namespace TALTAREL.Models {
             }
             set {
                 ReportPropertyChanging("UserBirthday");
-                _UserBirthday = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _UserBirthday = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("UserBirthday");
             }
         }
         private string _UserGender;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string UserGender {
             get {
@@ -135,12 +135,12 @@ namespace TALTAREL.Models {
             }
             set {
                 ReportPropertyChanging("UserGender");
-                _UserGender = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _UserGender = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("UserGender");
             }
         }
         private string _UserPicture;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string UserPicture {
             get {
@@ -148,12 +148,12 @@ namespace TALTAREL.Models {
             }
             set {
                 ReportPropertyChanging("UserPicture");
-                _UserPicture = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _UserPicture = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("UserPicture");
             }
         }
         private string _UserAddCity;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string UserAddCity {
             get {
@@ -161,7 +161,7 @@ namespace TALTAREL.Models {
             }
             set {
                 ReportPropertyChanging("UserAddCity");
-                _UserAddCity = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _UserAddCity = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("UserAddCity");
             }
         }

@@ -1,4 +1,4 @@
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.Objects.DataClasses;
 
 namespace TALTAREL.Models
 {
@@ -8,14 +8,14 @@ namespace TALTAREL.Models
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="DB", Name="GetEmailConfigSupport_Result")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="DB", Name="GetEmailConfigSupport_Result")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class GetEmailConfigSupport_Result : global::System.Data.Objects.DataClasses.ComplexObject
+    public partial class GetEmailConfigSupport_Result : global::System.Data.Entity.Core.Objects.DataClasses.ComplexObject
     {
         #region Primitive Properties
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String OSEmailTo1
         {
@@ -36,7 +36,7 @@ namespace TALTAREL.Models
         partial void OnOSEmailTo1Changing(global::System.String value);
         partial void OnOSEmailTo1Changed();
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String OSEmailTo2
         {
@@ -57,7 +57,7 @@ namespace TALTAREL.Models
         partial void OnOSEmailTo2Changing(global::System.String value);
         partial void OnOSEmailTo2Changed();
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String OSEmailFrom
         {
@@ -78,7 +78,7 @@ namespace TALTAREL.Models
         partial void OnOSEmailFromChanging(global::System.String value);
         partial void OnOSEmailFromChanged();
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String OSPwdEmailFrom
         {
@@ -99,7 +99,7 @@ namespace TALTAREL.Models
         partial void OnOSPwdEmailFromChanging(global::System.String value);
         partial void OnOSPwdEmailFromChanged();
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String OSPort
         {
@@ -120,7 +120,7 @@ namespace TALTAREL.Models
         partial void OnOSPortChanging(global::System.String value);
         partial void OnOSPortChanged();
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String OSHost
         {
@@ -147,10 +147,10 @@ namespace TALTAREL.Models
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="DB", Name="GetEventParentByID_Result")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="DB", Name="GetEventParentByID_Result")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class GetEventParentByID_Result : global::System.Data.Objects.DataClasses.ComplexObject
+    public partial class GetEventParentByID_Result : global::System.Data.Entity.Core.Objects.DataClasses.ComplexObject
     {
         #region Factory Method
         
@@ -167,7 +167,7 @@ namespace TALTAREL.Models
         #endregion
         #region Primitive Properties
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 EventParentID
         {
@@ -188,7 +188,7 @@ namespace TALTAREL.Models
         partial void OnEventParentIDChanging(global::System.Int32 value);
         partial void OnEventParentIDChanged();
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Status
         {
@@ -209,7 +209,7 @@ namespace TALTAREL.Models
         partial void OnStatusChanging(global::System.String value);
         partial void OnStatusChanged();
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String EventParentName
         {
@@ -230,7 +230,7 @@ namespace TALTAREL.Models
         partial void OnEventParentNameChanging(global::System.String value);
         partial void OnEventParentNameChanged();
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String EventParentDesc
         {
@@ -251,7 +251,7 @@ namespace TALTAREL.Models
         partial void OnEventParentDescChanging(global::System.String value);
         partial void OnEventParentDescChanged();
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String StatusText
         {
@@ -278,10 +278,10 @@ namespace TALTAREL.Models
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="DB", Name="GetMemberAlbum_Result")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="DB", Name="GetMemberAlbum_Result")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class GetMemberAlbum_Result : global::System.Data.Objects.DataClasses.ComplexObject
+    public partial class GetMemberAlbum_Result : global::System.Data.Entity.Core.Objects.DataClasses.ComplexObject
     {
         #region Factory Method
         
@@ -298,7 +298,7 @@ namespace TALTAREL.Models
         #endregion
         #region Primitive Properties
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 AlbumID
         {
@@ -319,7 +319,7 @@ namespace TALTAREL.Models
         partial void OnAlbumIDChanging(global::System.Int32 value);
         partial void OnAlbumIDChanged();
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String AlbumName
         {
@@ -340,7 +340,7 @@ namespace TALTAREL.Models
         partial void OnAlbumNameChanging(global::System.String value);
         partial void OnAlbumNameChanged();
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String PhotoPath
         {
@@ -361,7 +361,7 @@ namespace TALTAREL.Models
         partial void OnPhotoPathChanging(global::System.String value);
         partial void OnPhotoPathChanged();
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> NumberPho
         {
@@ -388,10 +388,10 @@ namespace TALTAREL.Models
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="DB", Name="GetMessageByID_Result")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="DB", Name="GetMessageByID_Result")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class GetMessageByID_Result : global::System.Data.Objects.DataClasses.ComplexObject
+    public partial class GetMessageByID_Result : global::System.Data.Entity.Core.Objects.DataClasses.ComplexObject
     {
         #region Factory Method
         
@@ -408,7 +408,7 @@ namespace TALTAREL.Models
         #endregion
         #region Primitive Properties
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 MessageID
         {
@@ -429,7 +429,7 @@ namespace TALTAREL.Models
         partial void OnMessageIDChanging(global::System.Int32 value);
         partial void OnMessageIDChanged();
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Status
         {
@@ -450,7 +450,7 @@ namespace TALTAREL.Models
         partial void OnStatusChanging(global::System.String value);
         partial void OnStatusChanged();
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> FK_UserSendID
         {
@@ -471,7 +471,7 @@ namespace TALTAREL.Models
         partial void OnFK_UserSendIDChanging(global::System.Nullable<global::System.Int32> value);
         partial void OnFK_UserSendIDChanged();
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> FK_UserReceiptID
         {
@@ -492,7 +492,7 @@ namespace TALTAREL.Models
         partial void OnFK_UserReceiptIDChanging(global::System.Nullable<global::System.Int32> value);
         partial void OnFK_UserReceiptIDChanged();
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> MessageDatetime
         {
@@ -513,7 +513,7 @@ namespace TALTAREL.Models
         partial void OnMessageDatetimeChanging(global::System.Nullable<global::System.DateTime> value);
         partial void OnMessageDatetimeChanged();
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String MessageTitle
         {
@@ -534,7 +534,7 @@ namespace TALTAREL.Models
         partial void OnMessageTitleChanging(global::System.String value);
         partial void OnMessageTitleChanged();
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String MessageContent
         {
@@ -555,7 +555,7 @@ namespace TALTAREL.Models
         partial void OnMessageContentChanging(global::System.String value);
         partial void OnMessageContentChanged();
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String MessageDesc
         {
@@ -576,7 +576,7 @@ namespace TALTAREL.Models
         partial void OnMessageDescChanging(global::System.String value);
         partial void OnMessageDescChanged();
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String StatusText
         {
@@ -597,7 +597,7 @@ namespace TALTAREL.Models
         partial void OnStatusTextChanging(global::System.String value);
         partial void OnStatusTextChanged();
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String UserNameSend
         {
@@ -618,7 +618,7 @@ namespace TALTAREL.Models
         partial void OnUserNameSendChanging(global::System.String value);
         partial void OnUserNameSendChanged();
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String FullNameSend
         {
@@ -639,7 +639,7 @@ namespace TALTAREL.Models
         partial void OnFullNameSendChanging(global::System.String value);
         partial void OnFullNameSendChanged();
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String UserNameReceipt
         {
@@ -660,7 +660,7 @@ namespace TALTAREL.Models
         partial void OnUserNameReceiptChanging(global::System.String value);
         partial void OnUserNameReceiptChanged();
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String UserFullNameReceipt
         {
@@ -681,7 +681,7 @@ namespace TALTAREL.Models
         partial void OnUserFullNameReceiptChanging(global::System.String value);
         partial void OnUserFullNameReceiptChanged();
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Boolean> MessageUnRead
         {
@@ -702,7 +702,7 @@ namespace TALTAREL.Models
         partial void OnMessageUnReadChanging(global::System.Nullable<global::System.Boolean> value);
         partial void OnMessageUnReadChanged();
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Boolean> MessageIsReply
         {
@@ -723,7 +723,7 @@ namespace TALTAREL.Models
         partial void OnMessageIsReplyChanging(global::System.Nullable<global::System.Boolean> value);
         partial void OnMessageIsReplyChanged();
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String UserPictureSend
         {
@@ -750,10 +750,10 @@ namespace TALTAREL.Models
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="DB", Name="GetNIdEventParents_Result")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="DB", Name="GetNIdEventParents_Result")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class GetNIdEventParents_Result : global::System.Data.Objects.DataClasses.ComplexObject
+    public partial class GetNIdEventParents_Result : global::System.Data.Entity.Core.Objects.DataClasses.ComplexObject
     {
         #region Factory Method
         
@@ -770,7 +770,7 @@ namespace TALTAREL.Models
         #endregion
         #region Primitive Properties
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 EventParentID
         {
@@ -791,7 +791,7 @@ namespace TALTAREL.Models
         partial void OnEventParentIDChanging(global::System.Int32 value);
         partial void OnEventParentIDChanged();
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String EventParentName
         {
@@ -818,10 +818,10 @@ namespace TALTAREL.Models
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="DB", Name="GetPhotoByAlbum_Result")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="DB", Name="GetPhotoByAlbum_Result")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class GetPhotoByAlbum_Result : global::System.Data.Objects.DataClasses.ComplexObject
+    public partial class GetPhotoByAlbum_Result : global::System.Data.Entity.Core.Objects.DataClasses.ComplexObject
     {
         #region Factory Method
         
@@ -838,7 +838,7 @@ namespace TALTAREL.Models
         #endregion
         #region Primitive Properties
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 PhotoID
         {
@@ -859,7 +859,7 @@ namespace TALTAREL.Models
         partial void OnPhotoIDChanging(global::System.Int32 value);
         partial void OnPhotoIDChanged();
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Status
         {
@@ -880,7 +880,7 @@ namespace TALTAREL.Models
         partial void OnStatusChanging(global::System.String value);
         partial void OnStatusChanged();
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> AlbumID
         {
@@ -901,7 +901,7 @@ namespace TALTAREL.Models
         partial void OnAlbumIDChanging(global::System.Nullable<global::System.Int32> value);
         partial void OnAlbumIDChanged();
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Description
         {
@@ -922,7 +922,7 @@ namespace TALTAREL.Models
         partial void OnDescriptionChanging(global::System.String value);
         partial void OnDescriptionChanged();
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> DateUpload
         {
@@ -943,7 +943,7 @@ namespace TALTAREL.Models
         partial void OnDateUploadChanging(global::System.Nullable<global::System.DateTime> value);
         partial void OnDateUploadChanged();
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String PhotoPath
         {
@@ -970,10 +970,10 @@ namespace TALTAREL.Models
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="DB", Name="GetPhotoByID_Result")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="DB", Name="GetPhotoByID_Result")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class GetPhotoByID_Result : global::System.Data.Objects.DataClasses.ComplexObject
+    public partial class GetPhotoByID_Result : global::System.Data.Entity.Core.Objects.DataClasses.ComplexObject
     {
         #region Factory Method
         
@@ -998,7 +998,7 @@ namespace TALTAREL.Models
         #endregion
         #region Primitive Properties
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 PhotoID
         {
@@ -1019,7 +1019,7 @@ namespace TALTAREL.Models
         partial void OnPhotoIDChanging(global::System.Int32 value);
         partial void OnPhotoIDChanged();
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Status
         {
@@ -1040,7 +1040,7 @@ namespace TALTAREL.Models
         partial void OnStatusChanging(global::System.String value);
         partial void OnStatusChanged();
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 AlbumID
         {
@@ -1061,7 +1061,7 @@ namespace TALTAREL.Models
         partial void OnAlbumIDChanging(global::System.Int32 value);
         partial void OnAlbumIDChanged();
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Description
         {
@@ -1082,7 +1082,7 @@ namespace TALTAREL.Models
         partial void OnDescriptionChanging(global::System.String value);
         partial void OnDescriptionChanged();
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime DateUpload
         {
@@ -1103,7 +1103,7 @@ namespace TALTAREL.Models
         partial void OnDateUploadChanging(global::System.DateTime value);
         partial void OnDateUploadChanged();
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String PhotoPath
         {
@@ -1124,7 +1124,7 @@ namespace TALTAREL.Models
         partial void OnPhotoPathChanging(global::System.String value);
         partial void OnPhotoPathChanged();
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String StatusText
         {
@@ -1145,7 +1145,7 @@ namespace TALTAREL.Models
         partial void OnStatusTextChanging(global::System.String value);
         partial void OnStatusTextChanged();
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String AlbumName
         {
@@ -1172,10 +1172,10 @@ namespace TALTAREL.Models
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="DB", Name="GetTopFiveAlbumAndPhotoByUserID_Result")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="DB", Name="GetTopFiveAlbumAndPhotoByUserID_Result")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class GetTopFiveAlbumAndPhotoByUserID_Result : global::System.Data.Objects.DataClasses.ComplexObject
+    public partial class GetTopFiveAlbumAndPhotoByUserID_Result : global::System.Data.Entity.Core.Objects.DataClasses.ComplexObject
     {
         #region Factory Method
         
@@ -1194,7 +1194,7 @@ namespace TALTAREL.Models
         #endregion
         #region Primitive Properties
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 AlbumID
         {
@@ -1215,7 +1215,7 @@ namespace TALTAREL.Models
         partial void OnAlbumIDChanging(global::System.Int32 value);
         partial void OnAlbumIDChanged();
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String AlbumName
         {
@@ -1236,7 +1236,7 @@ namespace TALTAREL.Models
         partial void OnAlbumNameChanging(global::System.String value);
         partial void OnAlbumNameChanged();
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime AlbumDate
         {
@@ -1257,7 +1257,7 @@ namespace TALTAREL.Models
         partial void OnAlbumDateChanging(global::System.DateTime value);
         partial void OnAlbumDateChanged();
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String PhotoPath
         {
