@@ -6,7 +6,7 @@ CREATE TABLE `Admins` (
     `Password` VARCHAR(255),
     `Status` VARCHAR(50),
     PRIMARY KEY (`AdminID`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+) ENGINE=InnoDB;
 
 CREATE TABLE `Ads` (
     `AdID` INT NOT NULL AUTO_INCREMENT,
@@ -14,7 +14,7 @@ CREATE TABLE `Ads` (
     `AdImage` VARCHAR(255),
     `AdLink` VARCHAR(255),
     PRIMARY KEY (`AdID`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+) ENGINE=InnoDB;
 
 CREATE TABLE `Albums` (
     `AlbumID` INT NOT NULL AUTO_INCREMENT,
@@ -25,7 +25,7 @@ CREATE TABLE `Albums` (
     `Description` TEXT,
     `AlbumDate` DATETIME NOT NULL,
     PRIMARY KEY (`AlbumID`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+) ENGINE=InnoDB;
 
 CREATE TABLE `Blogs` (
     `BlogID` INT NOT NULL AUTO_INCREMENT,
@@ -37,7 +37,7 @@ CREATE TABLE `Blogs` (
     `ImageUpload` VARCHAR(255),
     `Datepost` DATETIME NOT NULL,
     PRIMARY KEY (`BlogID`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+) ENGINE=InnoDB;
 
 CREATE TABLE `Comments` (
     `CommentID` INT NOT NULL AUTO_INCREMENT,
@@ -53,7 +53,7 @@ CREATE TABLE `Comments` (
     `CommentType` VARCHAR(50),
     `UserWall` INT,
     PRIMARY KEY (`CommentID`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+) ENGINE=InnoDB;
 
 CREATE TABLE `ConfigValues` (
     `ConfigID` INT NOT NULL AUTO_INCREMENT,
@@ -61,7 +61,7 @@ CREATE TABLE `ConfigValues` (
     `ConfigKey` VARCHAR(50),
     `ConfigText` VARCHAR(255),
     PRIMARY KEY (`ConfigID`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+) ENGINE=InnoDB;
 
 CREATE TABLE `Consultants` (
     `ConsultantID` INT NOT NULL AUTO_INCREMENT,
@@ -74,7 +74,7 @@ CREATE TABLE `Consultants` (
     `ConsultantPicture` VARCHAR(255),
     `ConsultantDesc` TEXT,
     PRIMARY KEY (`ConsultantID`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+) ENGINE=InnoDB;
 
 CREATE TABLE `Consultings` (
     `ConsultingID` INT NOT NULL AUTO_INCREMENT,
@@ -84,7 +84,7 @@ CREATE TABLE `Consultings` (
     `ConsultingDesction` TEXT,
     `DatePost` DATETIME,
     PRIMARY KEY (`ConsultingID`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+) ENGINE=InnoDB;
 
 CREATE TABLE `EventParents` (
     `EventParentID` INT NOT NULL AUTO_INCREMENT,
@@ -92,7 +92,7 @@ CREATE TABLE `EventParents` (
     `EventParentName` VARCHAR(255),
     `EventParentDesc` TEXT,
     PRIMARY KEY (`EventParentID`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+) ENGINE=InnoDB;
 
 CREATE TABLE `Events` (
     `EventID` INT NOT NULL AUTO_INCREMENT,
@@ -104,7 +104,7 @@ CREATE TABLE `Events` (
     `IsTypical` BOOLEAN NOT NULL,
     `EventParentID` INT,
     PRIMARY KEY (`EventID`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+) ENGINE=InnoDB;
 
 CREATE TABLE `Friends` (
     `UserID` INT NOT NULL,
@@ -112,7 +112,7 @@ CREATE TABLE `Friends` (
     `Status` VARCHAR(50),
     `Description` TEXT,
     PRIMARY KEY (`UserID`, `FriendID`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+) ENGINE=InnoDB;
 
 CREATE TABLE `MenuConfigs` (
     `MenuConfigID` INT NOT NULL AUTO_INCREMENT,
@@ -120,7 +120,7 @@ CREATE TABLE `MenuConfigs` (
     `MenuName` VARCHAR(255),
     `MenuLink` VARCHAR(255),
     PRIMARY KEY (`MenuConfigID`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+) ENGINE=InnoDB;
 
 CREATE TABLE `Messages` (
     `MessageID` INT NOT NULL AUTO_INCREMENT,
@@ -134,7 +134,7 @@ CREATE TABLE `Messages` (
     `MessageUnRead` BOOLEAN,
     `MessageIsReply` BOOLEAN,
     PRIMARY KEY (`MessageID`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+) ENGINE=InnoDB;
 
 CREATE TABLE `OlineSupports` (
     `OSID` INT NOT NULL AUTO_INCREMENT,
@@ -146,7 +146,7 @@ CREATE TABLE `OlineSupports` (
     `OSPort` VARCHAR(255),
     `OSHost` VARCHAR(255),
     PRIMARY KEY (`OSID`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+) ENGINE=InnoDB;
 
 CREATE TABLE `Photos` (
     `PhotoID` INT NOT NULL AUTO_INCREMENT,
@@ -156,7 +156,7 @@ CREATE TABLE `Photos` (
     `DateUpload` DATETIME NOT NULL,
     `PhotoPath` VARCHAR(255),
     PRIMARY KEY (`PhotoID`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+) ENGINE=InnoDB;
 
 CREATE TABLE `Users` (
     `UserID` INT NOT NULL AUTO_INCREMENT,
@@ -204,7 +204,7 @@ CREATE TABLE `Users` (
     `VIPPeriod` DOUBLE,
     `VIPRemain` DOUBLE,
     PRIMARY KEY (`UserID`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+) ENGINE=InnoDB;
 
 CREATE TABLE `VIPVideos` (
     `VipVideoID` INT NOT NULL AUTO_INCREMENT,
@@ -212,7 +212,7 @@ CREATE TABLE `VIPVideos` (
     `Status` VARCHAR(50),
     `VideoPath` VARCHAR(255),
     PRIMARY KEY (`VipVideoID`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+) ENGINE=InnoDB;
 
 ALTER TABLE `Comments`
     ADD CONSTRAINT `FK_Comment_Blog` FOREIGN KEY (`BlogID`) REFERENCES `Blogs` (`BlogID`),
