@@ -15,8 +15,7 @@ namespace MariaDbProvider
         // Constants of the tree, sent as parameters so that MySqlConnector quotes them.
         public readonly Dictionary<string, DbConstantExpression> Constants = new Dictionary<string, DbConstantExpression>();
 
-        // EF variable name -> SQL alias its columns are read through; null for the row of a join,
-        // whose members are themselves variables.
+        // EF variable name -> SQL alias its columns are read through.
         readonly Dictionary<string, string> aliases = new Dictionary<string, string>();
         int derivedTables;
         bool unqualified;
@@ -28,7 +27,6 @@ namespace MariaDbProvider
             public string Alias;
             public string Columns;
             public readonly List<string> Where = new List<string>();
-            public string GroupBy;
             public string OrderBy;
             public string Limit;
             public string Offset;
@@ -36,10 +34,9 @@ namespace MariaDbProvider
             public override string ToString()
             {
                 var sql = new StringBuilder("SELECT ");
-                sql.Append(Columns ?? (Alias == null ? "*" : Quote(Alias) + ".*"));
+                sql.Append(Columns ?? Quote(Alias) + ".*");
                 sql.Append(" FROM ").Append(From);
                 if (Where.Count > 0) sql.Append(" WHERE ").Append(string.Join(" AND ", Where));
-                if (GroupBy != null) sql.Append(" GROUP BY ").Append(GroupBy);
                 if (OrderBy != null) sql.Append(" ORDER BY ").Append(OrderBy);
                 if (Limit != null || Offset != null) sql.Append(" LIMIT ").Append(Limit ?? "18446744073709551615");
                 if (Offset != null) sql.Append(" OFFSET ").Append(Offset);
@@ -99,9 +96,7 @@ namespace MariaDbProvider
             var table = TableName(((DbScanExpression)tree.Target.Expression).Target);
             var sets = tree.SetClauses.Cast<DbSetClause>().Select(c => Scalar(c.Property) + " = " + Scalar(c.Value)).ToList();
             if (sets.Count == 0) throw new NotSupportedException("an update without SET clauses");
-            var where = Scalar(tree.Predicate);
-            var sql = "UPDATE " + table + " SET " + string.Join(", ", sets) + " WHERE " + where;
-            return tree.Returning == null ? sql : sql + "; SELECT " + Columns(tree.Returning) + " FROM " + table + " WHERE " + where;
+            return "UPDATE " + table + " SET " + string.Join(", ", sets) + " WHERE " + Scalar(tree.Predicate);
         }
 
         string Delete(DbDeleteCommandTree tree)
@@ -133,7 +128,7 @@ namespace MariaDbProvider
                 case DbExpressionKind.Filter:
                 {
                     var filter = (DbFilterExpression)expression;
-                    var select = Input(filter.Input, s => s.Limit == null && s.Offset == null && s.GroupBy == null);
+                    var select = Input(filter.Input, s => s.Limit == null && s.Offset == null);
                     select.Where.Add(Scalar(filter.Predicate));
                     return select;
                 }
@@ -147,14 +142,14 @@ namespace MariaDbProvider
                 case DbExpressionKind.Sort:
                 {
                     var sort = (DbSortExpression)expression;
-                    var select = Input(sort.Input, s => s.Limit == null && s.Offset == null && s.GroupBy == null);
+                    var select = Input(sort.Input, s => s.Limit == null && s.Offset == null);
                     select.OrderBy = OrderBy(sort.SortOrder);
                     return select;
                 }
                 case DbExpressionKind.Skip:
                 {
                     var skip = (DbSkipExpression)expression;
-                    var select = Input(skip.Input, s => s.Limit == null && s.Offset == null && s.GroupBy == null);
+                    var select = Input(skip.Input, s => s.Limit == null && s.Offset == null);
                     select.OrderBy = OrderBy(skip.SortOrder);
                     select.Offset = Scalar(skip.Count);
                     return select;
@@ -170,14 +165,6 @@ namespace MariaDbProvider
                 }
                 case DbExpressionKind.GroupBy:
                     return GroupBy((DbGroupByExpression)expression);
-                case DbExpressionKind.InnerJoin:
-                case DbExpressionKind.LeftOuterJoin:
-                {
-                    var join = (DbJoinExpression)expression;
-                    var kind = expression.ExpressionKind == DbExpressionKind.InnerJoin ? " INNER JOIN " : " LEFT OUTER JOIN ";
-                    var from = JoinInput(join.Left) + kind + JoinInput(join.Right) + " ON " + Scalar(join.JoinCondition);
-                    return new SqlSelect { From = from };
-                }
                 case DbExpressionKind.NewInstance:
                 {
                     // a one-row table, such as the one EF puts under Any()
@@ -205,45 +192,26 @@ namespace MariaDbProvider
 
         SqlSelect Derived(SqlSelect select, string variable)
         {
-            if (select.Columns == null && select.Alias == null)
-                throw new NotSupportedException("a join as a derived table");
             if (select.OrderBy != null && select.Limit == null && select.Offset == null)
                 throw new NotSupportedException("an ordering that MariaDB would drop in a derived table");
             aliases[variable] = variable;
             return new SqlSelect { From = "(" + select + ") AS " + Quote(variable), Alias = variable };
         }
 
-        string JoinInput(DbExpressionBinding input)
-        {
-            var select = Relation(input.Expression, input.VariableName);
-            if (select.Columns == null && select.Alias == input.VariableName && select.Where.Count == 0
-                && select.OrderBy == null && select.Limit == null && select.Offset == null && select.GroupBy == null)
-            {
-                aliases[input.VariableName] = input.VariableName;
-                return select.From;
-            }
-            return Derived(select, input.VariableName).From;
-        }
-
+        // A grouping without keys: the aggregates (Count, Max) over the whole input.
         SqlSelect GroupBy(DbGroupByExpression group)
         {
+            if (group.Keys.Count > 0) throw new NotSupportedException("a grouping by keys");
             var select = Relation(group.Input.Expression, group.Input.VariableName);
             if (select.Limit == null && select.Offset == null) select.OrderBy = null;
-            if (select.Columns == null && select.GroupBy == null && select.Limit == null && select.Offset == null)
+            if (select.Columns == null && select.Limit == null && select.Offset == null)
                 aliases[group.Input.VariableName] = select.Alias;
             else
                 select = Derived(select, group.Input.VariableName);
             aliases[group.Input.GroupVariableName] = aliases[group.Input.VariableName];
 
-            var names = ((RowType)((CollectionType)group.ResultType.EdmType).TypeUsage.EdmType).Properties.Select(p => p.Name).ToList();
-            var keys = group.Keys.Select(k => Scalar(k)).ToList();
-            var columns = keys.Select((k, i) => k + " AS " + Quote(names[i])).ToList();
-            for (var i = 0; i < group.Aggregates.Count; i++)
-            {
-                columns.Add(Aggregate(group.Aggregates[i]) + " AS " + Quote(names[keys.Count + i]));
-            }
-            select.Columns = string.Join(", ", columns);
-            if (keys.Count > 0) select.GroupBy = string.Join(", ", keys);
+            var names = ((RowType)((CollectionType)group.ResultType.EdmType).TypeUsage.EdmType).Properties;
+            select.Columns = string.Join(", ", group.Aggregates.Select((a, i) => Aggregate(a) + " AS " + Quote(names[i].Name)));
             return select;
         }
 
@@ -251,18 +219,14 @@ namespace MariaDbProvider
         {
             var function = aggregate as DbFunctionAggregate;
             if (function == null) throw new NotSupportedException(aggregate.GetType().Name);
-            var argument = (function.Distinct ? "DISTINCT " : "") + Scalar(function.Arguments[0]);
+            var argument = Scalar(function.Arguments[0]);
             switch (function.Function.Name)
             {
                 case "Count":
                 case "BigCount":
                     return "COUNT(" + argument + ")";
-                case "Sum":
-                case "Min":
                 case "Max":
-                    return function.Function.Name.ToUpperInvariant() + "(" + argument + ")";
-                case "Avg":
-                    return "AVG(" + argument + ")";
+                    return "MAX(" + argument + ")";
                 default:
                     throw new NotSupportedException("the aggregate " + function.Function.Name);
             }
@@ -315,19 +279,8 @@ namespace MariaDbProvider
         {
             var column = Quote(expression.Property.Name);
             var variable = expression.Instance as DbVariableReferenceExpression;
-            if (variable != null)
-            {
-                if (unqualified) return column;
-                var alias = aliases[variable.VariableName];
-                if (alias != null) return Quote(alias) + "." + column;
-            }
-            var member = expression.Instance as DbPropertyExpression;
-            if (member != null && member.Instance is DbVariableReferenceExpression row
-                && aliases.TryGetValue(row.VariableName, out var rowAlias) && rowAlias == null)
-            {
-                return Quote(aliases[member.Property.Name]) + "." + column;
-            }
-            throw new NotSupportedException("a property of " + expression.Instance.ExpressionKind);
+            if (variable == null) throw new NotSupportedException("a property of " + expression.Instance.ExpressionKind);
+            return unqualified ? column : Quote(aliases[variable.VariableName]) + "." + column;
         }
 
         string Visit(DbComparisonExpression expression)
@@ -362,9 +315,9 @@ namespace MariaDbProvider
             {
                 switch (expression.Function.Name)
                 {
-                    case "Contains": return "(LOCATE(" + args[1] + ", " + args[0] + ") > 0)";
-                    case "StartsWith": return "(LOCATE(" + args[1] + ", " + args[0] + ") = 1)";
-                    case "EndsWith": return "(RIGHT(" + args[0] + ", CHAR_LENGTH(" + args[1] + ")) = " + args[1] + ")";
+                    case "IndexOf": return "LOCATE(" + args[0] + ", " + args[1] + ")";
+                    case "Concat": return "CONCAT(" + args[0] + ", " + args[1] + ")";
+                    case "Reverse": return "REVERSE(" + args[0] + ")";
                 }
             }
             throw new NotSupportedException("the function " + expression.Function.FullName);
