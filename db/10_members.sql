@@ -78,12 +78,15 @@ END //
 DROP PROCEDURE IF EXISTS `DeleteAllCommentByUserID` //
 CREATE PROCEDURE `DeleteAllCommentByUserID`(IN p_userid INT)
 BEGIN
-    DELETE FROM Comments WHERE CommentID IN (
-        WITH RECURSIVE t AS (
-            SELECT CommentID FROM Comments WHERE UserID = p_userid
-            UNION SELECT c.CommentID FROM Comments c JOIN t ON c.CommentParentID = t.CommentID)
-        SELECT CommentID FROM t)
-    ORDER BY CommentID DESC;
+    REPEAT
+        DELETE FROM Comments
+        WHERE CommentID IN (
+                WITH RECURSIVE d AS (
+                    SELECT CommentID FROM Comments WHERE UserID = p_userid
+                    UNION SELECT c.CommentID FROM Comments c JOIN d ON c.CommentParentID = d.CommentID)
+                SELECT CommentID FROM d)
+          AND CommentID NOT IN (SELECT CommentParentID FROM Comments WHERE CommentParentID IS NOT NULL);
+    UNTIL ROW_COUNT() = 0 END REPEAT;
 END //
 
 DROP PROCEDURE IF EXISTS `DeleteUser` //

@@ -235,15 +235,7 @@ END //
 DROP PROCEDURE IF EXISTS `DeleteComment` //
 CREATE PROCEDURE `DeleteComment`(IN p_CommentID INT)
 BEGIN
-    REPEAT
-        DELETE FROM Comments
-        WHERE CommentID IN (
-                WITH RECURSIVE d AS (
-                    SELECT CommentID FROM Comments WHERE CommentParentID = p_CommentID
-                    UNION SELECT c.CommentID FROM Comments c JOIN d ON c.CommentParentID = d.CommentID)
-                SELECT CommentID FROM d)
-          AND CommentID NOT IN (SELECT CommentParentID FROM Comments WHERE CommentParentID IS NOT NULL);
-    UNTIL ROW_COUNT() = 0 END REPEAT;
+    CALL DeleteCommentRelation(p_CommentID);
     DELETE FROM Comments WHERE CommentID = p_CommentID;
 END //
 

@@ -34,11 +34,10 @@ BEGIN
     REPEAT
         DELETE FROM Comments
         WHERE CommentID IN (
-                WITH RECURSIVE t AS (
+                WITH RECURSIVE d AS (
                     SELECT CommentID FROM Comments WHERE EventID = p_eventId
-                    UNION
-                    SELECT c.CommentID FROM Comments c JOIN t ON c.CommentParentID = t.CommentID)
-                SELECT CommentID FROM t)
+                    UNION SELECT c.CommentID FROM Comments c JOIN d ON c.CommentParentID = d.CommentID)
+                SELECT CommentID FROM d)
           AND CommentID NOT IN (SELECT CommentParentID FROM Comments WHERE CommentParentID IS NOT NULL);
     UNTIL ROW_COUNT() = 0 END REPEAT;
     DELETE FROM Events WHERE EventID = p_eventId;
@@ -181,7 +180,7 @@ END //
 DROP PROCEDURE IF EXISTS `DeleteAlbum` //
 CREATE PROCEDURE `DeleteAlbum`(IN p_albumId INT)
 BEGIN
-    DELETE FROM Photos WHERE AlbumID = p_albumId;
+    CALL DeletePhotoByAlbum(p_albumId);
     DELETE FROM Albums WHERE AlbumID = p_albumId;
 END //
 
