@@ -51,7 +51,7 @@ namespace MariaDbProvider
 
         static MySqlParameter CreateParameter(string name, TypeUsage type, object value)
         {
-            return new MySqlParameter(name, value ?? DBNull.Value) { DbType = DbTypeOf(type), Direction = ParameterDirection.Input };
+            return new MySqlParameter(name, value ?? DBNull.Value) { DbType = DbTypeOf(type) };
         }
 
         static DbType DbTypeOf(TypeUsage type)
@@ -59,11 +59,9 @@ namespace MariaDbProvider
             switch (((PrimitiveType)type.EdmType).PrimitiveTypeKind)
             {
                 case PrimitiveTypeKind.Int32: return DbType.Int32;
-                case PrimitiveTypeKind.Int64: return DbType.Int64;
                 case PrimitiveTypeKind.Boolean: return DbType.Boolean;
                 case PrimitiveTypeKind.DateTime: return DbType.DateTime;
                 case PrimitiveTypeKind.Double: return DbType.Double;
-                case PrimitiveTypeKind.Decimal: return DbType.Decimal;
                 default: return DbType.String;
             }
         }

@@ -76,27 +76,22 @@ namespace MariaDbProvider
         string Insert(DbInsertCommandTree tree)
         {
             unqualified = true;
-            var table = TableName(((DbScanExpression)tree.Target.Expression).Target);
+            var set = ((DbScanExpression)tree.Target.Expression).Target;
             var clauses = tree.SetClauses.Cast<DbSetClause>().ToList();
-            var sql = "INSERT INTO " + table + " (" + string.Join(", ", clauses.Select(c => Scalar(c.Property)))
+            var sql = "INSERT INTO " + TableName(set) + " (" + string.Join(", ", clauses.Select(c => Scalar(c.Property)))
                 + ") VALUES (" + string.Join(", ", clauses.Select(c => Scalar(c.Value))) + ")";
             if (tree.Returning == null) return sql;
-            var set = ((DbScanExpression)tree.Target.Expression).Target;
-            var keys = set.ElementType.KeyMembers.Select(key =>
-            {
-                var clause = clauses.FirstOrDefault(c => ((DbPropertyExpression)c.Property).Property.Name == key.Name);
-                return Quote(key.Name) + " = " + (clause == null ? "LAST_INSERT_ID()" : Scalar(clause.Value));
-            });
-            return sql + "; SELECT " + Columns(tree.Returning) + " FROM " + table + " WHERE " + string.Join(" AND ", keys);
+            // what EF reads back is the AUTO_INCREMENT key of the new row
+            return sql + "; SELECT " + Columns(tree.Returning) + " FROM " + TableName(set)
+                + " WHERE " + Quote(set.ElementType.KeyMembers.Single().Name) + " = LAST_INSERT_ID()";
         }
 
         string Update(DbUpdateCommandTree tree)
         {
             unqualified = true;
-            var table = TableName(((DbScanExpression)tree.Target.Expression).Target);
-            var sets = tree.SetClauses.Cast<DbSetClause>().Select(c => Scalar(c.Property) + " = " + Scalar(c.Value)).ToList();
-            if (sets.Count == 0) throw new NotSupportedException("an update without SET clauses");
-            return "UPDATE " + table + " SET " + string.Join(", ", sets) + " WHERE " + Scalar(tree.Predicate);
+            var sets = tree.SetClauses.Cast<DbSetClause>().Select(c => Scalar(c.Property) + " = " + Scalar(c.Value));
+            return "UPDATE " + TableName(((DbScanExpression)tree.Target.Expression).Target) + " SET " + string.Join(", ", sets)
+                + " WHERE " + Scalar(tree.Predicate);
         }
 
         string Delete(DbDeleteCommandTree tree)

@@ -11,11 +11,11 @@ namespace TALTAREL.Models.Tests
         static Comment AddComment(DBContainer db, User user, Blog blog, string content, DateTime datepost,
             Comment parent = null, int? wall = null, Event ev = null, bool typical = false)
         {
-            var comment = Comment.CreateComment(0, "1", user.UserID, blog.BlogID, content, datepost, typical);
-            comment.CommentParentID = parent == null ? (int?)null : parent.CommentID;
+            var comment = Db.AddComment(db, user, blog, content, parent);
+            comment.Datepost = datepost;
             comment.UserWall = wall;
             comment.EventID = ev == null ? (int?)null : ev.EventID;
-            db.AddToComments(comment);
+            comment.IsTypical = typical;
             db.SaveChanges();
             return comment;
         }
