@@ -241,4 +241,16 @@ BEGIN
     ORDER BY u.UserRegisterDate DESC, u.UserID DESC;
 END //
 
+DROP PROCEDURE IF EXISTS `GetUserIDByName` //
+CREATE PROCEDURE `GetUserIDByName`(IN p_userName VARCHAR(255))
+BEGIN
+    SELECT u.UserID FROM Users u WHERE u.UserName = p_userName;
+END //
+
+DROP PROCEDURE IF EXISTS `GetDefaultUser` //
+CREATE PROCEDURE `GetDefaultUser`()
+BEGIN
+    SELECT MIN(u.UserID) AS UserID FROM Users u;
+END //
+
 DELIMITER ;

@@ -253,4 +253,16 @@ BEGIN
     UNTIL ROW_COUNT() = 0 END REPEAT;
 END //
 
+DROP PROCEDURE IF EXISTS `GetDefaultBlog` //
+CREATE PROCEDURE `GetDefaultBlog`()
+BEGIN
+    SELECT MIN(b.BlogID) AS BlogID FROM Blogs b;
+END //
+
+DROP PROCEDURE IF EXISTS `GetDefaultComment` //
+CREATE PROCEDURE `GetDefaultComment`()
+BEGIN
+    SELECT MIN(c.CommentID) AS CommentID FROM Comments c;
+END //
+
 DELIMITER ;

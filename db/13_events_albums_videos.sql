@@ -273,4 +273,22 @@ BEGIN
     DELETE FROM VIPVideos WHERE VipVideoID = p_VipVideoID;
 END //
 
+DROP PROCEDURE IF EXISTS `GetDefaultEvent` //
+CREATE PROCEDURE `GetDefaultEvent`()
+BEGIN
+    SELECT MIN(e.EventID) AS EventID FROM Events e;
+END //
+
+DROP PROCEDURE IF EXISTS `GetDefaultAlbumID` //
+CREATE PROCEDURE `GetDefaultAlbumID`()
+BEGIN
+    SELECT MIN(a.AlbumID) AS AlbumID FROM Albums a;
+END //
+
+DROP PROCEDURE IF EXISTS `GetMaxIDAlbum` //
+CREATE PROCEDURE `GetMaxIDAlbum`()
+BEGIN
+    SELECT MAX(a.AlbumID) AS AlbumID FROM Albums a;
+END //
+
 DELIMITER ;

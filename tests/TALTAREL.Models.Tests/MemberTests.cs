@@ -274,5 +274,42 @@ namespace TALTAREL.Models.Tests
                 Assert.Equal(both, search(born, born.AddDays(1)));
             }
         }
+
+        [Fact]
+        public void J17_the_scalar_lookups_give_a_members_id_the_first_row_of_each_table_and_the_newest_album()
+        {
+            User lan = null;
+            var albumId = 0;
+            using (var db = Db.Open())
+            {
+                foreach (var name in new[] { "Trần Văn Lân", "Trần Thị Hoa" })
+                {
+                    var user = Db.AddUser(db, name);
+                    lan = lan ?? user;
+                    Db.AddComment(db, user, Db.AddBlog(db, user, "Mùa thu Hà Nội"), "Đẹp quá");
+                    db.AddToEvents(Event.CreateEvent(0, false));
+                    var album = Album.CreateAlbum(0, DateTime.Now);
+                    db.AddToAlbums(album);
+                    db.SaveChanges();
+                    albumId = album.AlbumID;
+                }
+            }
+            using (var db = Db.Open())
+            {
+                Assert.Equal(lan.UserID, db.GetUserIDByName(lan.UserName).Single());
+                Assert.Empty(db.GetUserIDByName(Db.Unique("khongai")));
+                Assert.Equal(albumId, db.GetMaxIDAlbum().Single());
+                Assert.Equal(new int?[]
+                {
+                    db.Users.OrderBy(u => u.UserID).First().UserID, db.Blogs.OrderBy(b => b.BlogID).First().BlogID,
+                    db.Comments.OrderBy(c => c.CommentID).First().CommentID, db.Events.OrderBy(e => e.EventID).First().EventID,
+                    db.Albums.OrderBy(a => a.AlbumID).First().AlbumID,
+                }, new[]
+                {
+                    db.GetDefaultUser().Single(), db.GetDefaultBlog().Single(), db.GetDefaultComment().Single(),
+                    db.GetDefaultEvent().Single(), db.GetDefaultAlbumID().Single(),
+                });
+            }
+        }
     }
 }
