@@ -28,7 +28,7 @@ if ! client -e 'SELECT 1' >/dev/null 2>&1; then
     setsid mariadbd --no-defaults --user="$ME" --datadir="$DATA" --socket="$SOCK" \
         --port=3307 --bind-address=127.0.0.1 --skip-name-resolve \
         --pid-file="$DATA/mariadbd.pid" --log-error="$DATA/error.log" \
-        --character-set-server=utf8mb4 --collation-server=utf8mb4_unicode_ci < /dev/null > /dev/null 2>&1 &
+        --character-set-server=utf8mb4 --collation-server=utf8mb4_uca1400_as_ci < /dev/null > /dev/null 2>&1 &
     for _ in $(seq 60); do
         client -e 'SELECT 1' >/dev/null 2>&1 && break
         sleep 1
@@ -38,7 +38,7 @@ fi
 
 client <<'SQL'
 DROP DATABASE IF EXISTS taltarel;
-CREATE DATABASE taltarel CHARACTER SET utf8mb4 COLLATE utf8mb4_unicode_ci;
+CREATE DATABASE taltarel CHARACTER SET utf8mb4 COLLATE utf8mb4_uca1400_as_ci;
 DROP USER IF EXISTS 'taltarel'@'127.0.0.1';
 CREATE USER 'taltarel'@'127.0.0.1' IDENTIFIED BY 'taltarel';
 GRANT ALL PRIVILEGES ON taltarel.* TO 'taltarel'@'127.0.0.1';

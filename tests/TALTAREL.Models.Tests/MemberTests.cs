@@ -196,16 +196,19 @@ namespace TALTAREL.Models.Tests
         public void J4_members_are_found_by_a_part_of_their_full_name_or_city()
         {
             var city = Db.Unique("Đà Nẵng");
-            User tung, mai;
+            User tung, mai, lan;
             using (var db = Db.Open())
             {
                 tung = AddMember(db, Db.Unique("Hoàng Văn Tùng"), u => u.UserAddCity = city);
                 mai = AddMember(db, Db.Unique("Hoàng Thị Mai"), u => u.UserAddCity = city);
+                lan = Db.AddUser(db, Db.Unique("Mai Thị Lan"));
             }
             var part = tung.UserFullName.Substring(3, tung.UserFullName.Length - 6);
             using (var db = Db.Open())
             {
                 Assert.Equal(new[] { tung.UserID }, Ids(db.Admin_SearchAllUsersByFullName(part).Select(u => u.UserID)));
+                Assert.Empty(db.Admin_SearchAllUsersByFullName(lan.UserFullName.Replace("Lan", "Lân")));
+                Assert.Equal(new[] { lan.UserID }, Ids(db.Admin_SearchAllUsersByFullName(lan.UserFullName.ToLower()).Select(u => u.UserID)));
                 Assert.Equal(new[] { tung.UserID }, UsersAdvance(db, mai.UserID, null, part));
                 Assert.Equal(new[] { tung.UserID }, UsersAdvance(db, mai.UserID, city.Substring(2)));
                 Assert.Equal(Ids(new[] { tung.UserID, mai.UserID }), AdminAdvance(db, city.Substring(2)));
