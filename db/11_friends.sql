@@ -85,7 +85,8 @@ END //
 DROP PROCEDURE IF EXISTS `UpdateStatusToFriends` //
 CREATE PROCEDURE `UpdateStatusToFriends`(IN p_iUserID INT, IN p_iFriendID INT, IN p_Status VARCHAR(255))
 BEGIN
-    UPDATE Friends SET Status = p_Status WHERE UserID = p_iUserID AND FriendID = p_iFriendID;
+    UPDATE Friends SET Status = p_Status
+    WHERE (UserID = p_iUserID AND FriendID = p_iFriendID) OR (UserID = p_iFriendID AND FriendID = p_iUserID);
 END //
 
 DROP PROCEDURE IF EXISTS `DeleteFriendFromFriendsList` //

@@ -51,7 +51,18 @@ namespace MariaDbProvider
 
         static MySqlParameter CreateParameter(string name, TypeUsage type, object value)
         {
-            return new MySqlParameter(name, value ?? DBNull.Value) { DbType = DbTypeOf(type) };
+            return new MySqlParameter(name, Stored(value) ?? DBNull.Value) { DbType = DbTypeOf(type) };
+        }
+
+        protected override void SetDbParameterValue(DbParameter parameter, TypeUsage parameterType, object value)
+        {
+            parameter.Value = Stored(value);
+        }
+
+        // datetime columns keep whole seconds, as MariaDB stores them: a value compares as it is stored
+        static object Stored(object value)
+        {
+            return value is DateTime date ? date.AddTicks(-(date.Ticks % TimeSpan.TicksPerSecond)) : value;
         }
 
         static DbType DbTypeOf(TypeUsage type)

@@ -72,7 +72,7 @@ namespace TALTAREL.Models.Tests
                 Assert.Equal(dung.UserID, db.UserExistInFriendsList(dung.UserID, cuong.UserID, "0").Single().FriendID);
                 Assert.Empty(db.UserExistInFriendsList(dung.UserID, cuong.UserID, "1"));
 
-                db.UpdateStatusToFriends(cuong.UserID, dung.UserID, "1");
+                Assert.Equal(1, db.UpdateStatusToFriends(dung.UserID, asking.UserIdOfFriend, "1"));
                 Assert.Empty(db.GetAllUsersIWantToMakeFriends(cuong.UserID));
                 Assert.Empty(db.GetAllUsersWantToMakeFriendsWithMe(dung.UserID));
                 Assert.Equal(cuong.UserID, db.UserExistInFriendsList(dung.UserID, cuong.UserID, "1").Single().UserID);

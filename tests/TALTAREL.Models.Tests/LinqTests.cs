@@ -72,6 +72,8 @@ namespace TALTAREL.Models.Tests
             Assert.Equal(new[] { "b" }, Letters(Members.Where(u => u.UserName == name && u.UserIsVIP == false)));
             var e = Members.Single(u => u.UserName == Tag + "_e");
             Assert.Equal(new[] { "d" }, Letters(Members.Where(u => u.UserID >= d.UserID && u.UserID < e.UserID)));
+            var added = Db.AddUser(db, "Thành viên mới");
+            Assert.Equal(1, db.Users.Count(u => u.UserID == added.UserID && u.UserRegisterDate == added.UserRegisterDate));
         }
 
         [Fact]
