@@ -1,4 +1,4 @@
--- Stored procedures: members and member search (J3, J4).
+-- Stored procedures: members and member search.
 DELIMITER //
 
 DROP PROCEDURE IF EXISTS `GetAllUsers` //

@@ -1,4 +1,4 @@
--- Stored procedures: friends (J5).
+-- Stored procedures: friends.
 DELIMITER //
 
 DROP PROCEDURE IF EXISTS `GetAllFriendsByUser` //

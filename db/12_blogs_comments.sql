@@ -1,4 +1,4 @@
--- Stored procedures: blogs and comments (J6, J7).
+-- Stored procedures: blogs and comments.
 DELIMITER //
 
 DROP PROCEDURE IF EXISTS `GetAllBlogs` //

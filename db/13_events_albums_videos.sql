@@ -1,4 +1,4 @@
--- Stored procedures: events, albums and photos, VIP videos (J8, J9, J10).
+-- Stored procedures: events, albums and photos, VIP videos.
 DELIMITER //
 
 DROP PROCEDURE IF EXISTS `GetAllEvents` //

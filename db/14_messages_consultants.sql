@@ -1,4 +1,4 @@
--- Stored procedures: messages, consultants, consultings, menu and online support (J11-J14).
+-- Stored procedures: messages, consultants, consultings, menu and online support.
 DELIMITER //
 
 DROP PROCEDURE IF EXISTS `GetAllMessages` //

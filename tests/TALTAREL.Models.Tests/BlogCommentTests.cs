@@ -5,7 +5,7 @@ using Xunit;
 
 namespace TALTAREL.Models.Tests
 {
-    // J6 (blogs) and J7 (comments): the stored procedures behind DBContainer's methods.
+    // Blogs and comments: the stored procedures behind DBContainer's methods.
     public class BlogCommentTests
     {
         static Comment AddComment(DBContainer db, User user, Blog blog, string content, DateTime datepost,
@@ -33,7 +33,7 @@ namespace TALTAREL.Models.Tests
         }
 
         [Fact]
-        public void J6_GetBlogByID_and_GetAllBlogs_return_the_blog_with_its_author_and_status_text()
+        public void GetBlogByID_and_GetAllBlogs_return_the_blog_with_its_author_and_status_text()
         {
             using (var db = Db.Open())
             {
@@ -51,7 +51,7 @@ namespace TALTAREL.Models.Tests
         }
 
         [Fact]
-        public void J7_GetCommentByID_and_the_comment_lists_return_the_comment()
+        public void GetCommentByID_and_the_comment_lists_return_the_comment()
         {
             using (var db = Db.Open())
             {

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace TALTAREL.Models.Tests
 {
-    // J1 (open DBContainer) and J2 (the entity sets, Comment's navigation properties).
+    // Opening DBContainer; the entity sets and Comment's navigation properties.
     public class EntitySetTests
     {
         [Fact]

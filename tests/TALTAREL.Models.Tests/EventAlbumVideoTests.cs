@@ -5,7 +5,7 @@ using Xunit;
 
 namespace TALTAREL.Models.Tests
 {
-    // J8 (events), J9 (albums, photos), J10 (VIP videos): the stored procedures behind DBContainer's methods.
+    // Events, albums and photos, VIP videos: the stored procedures behind DBContainer's methods.
     public class EventAlbumVideoTests
     {
         static readonly DateTime Day = new DateTime(2011, 9, 2, 8, 0, 0);
@@ -51,7 +51,7 @@ namespace TALTAREL.Models.Tests
         }
 
         [Fact]
-        public void J8_an_event_is_read_in_its_group_and_deleted_with_its_comments_and_their_replies()
+        public void An_event_is_read_in_its_group_and_deleted_with_its_comments_and_their_replies()
         {
             int commentId, replyId;
             using (var db = Db.Open())
@@ -91,7 +91,7 @@ namespace TALTAREL.Models.Tests
         }
 
         [Fact]
-        public void J9_an_album_and_its_photos_are_read_by_id_user_and_album()
+        public void An_album_and_its_photos_are_read_by_id_user_and_album()
         {
             using (var db = Db.Open())
             {
@@ -117,7 +117,7 @@ namespace TALTAREL.Models.Tests
         }
 
         [Fact]
-        public void J10_a_shared_VIP_video_is_listed_for_its_user_and_deleted()
+        public void A_shared_VIP_video_is_listed_for_its_user_and_deleted()
         {
             int videoId;
             using (var db = Db.Open())

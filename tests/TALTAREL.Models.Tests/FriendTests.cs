@@ -5,7 +5,7 @@ using Xunit;
 
 namespace TALTAREL.Models.Tests
 {
-    // J5 (friends): a Friends row is a request from UserID to FriendID, pending ("0") until accepted ("1").
+    // Friends: a Friends row is a request from UserID to FriendID, pending ("0") until accepted ("1").
     public class FriendTests
     {
         static Friend Ask(DBContainer db, User from, User to, string description = null)
@@ -17,7 +17,7 @@ namespace TALTAREL.Models.Tests
         }
 
         [Fact]
-        public void J5_an_accepted_request_makes_both_members_list_each_other()
+        public void An_accepted_request_makes_both_members_list_each_other()
         {
             using (var db = Db.Open())
             {

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace TALTAREL.Models.Tests
 {
-    // J2: LINQ over DBContainer's entity sets, as the list pages use it.
+    // LINQ over DBContainer's entity sets, as the list pages use it.
     public class LinqTests
     {
         // Seven members a..g, born 1986 (a) back to 1980 (g); a, c, e, g are VIP; c has no full name.

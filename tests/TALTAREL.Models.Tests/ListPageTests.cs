@@ -4,7 +4,7 @@ using Xunit;
 
 namespace TALTAREL.Models.Tests
 {
-    // J16: the list pages carry their paging state in PagingInfo.
+    // List pages: they carry their paging state in PagingInfo.
     public class ListPageTests
     {
         [Fact]

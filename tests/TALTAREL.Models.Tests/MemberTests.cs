@@ -6,7 +6,7 @@ using Xunit;
 
 namespace TALTAREL.Models.Tests
 {
-    // J3 (members) and J4 (member search): the stored procedures of db/10_members.sql.
+    // Members and member search: the stored procedures of db/10_members.sql.
     public class MemberTests
     {
         static User AddMember(DBContainer db, string fullName, Action<User> set)
@@ -35,7 +35,7 @@ namespace TALTAREL.Models.Tests
         }
 
         [Fact]
-        public void J3_a_member_is_read_back_by_id_name_and_email()
+        public void A_member_is_read_back_by_id_name_and_email()
         {
             var email = Db.Unique("lan") + "@taltarel.vn";
             var adminName = Db.Unique("quantri");
@@ -72,7 +72,7 @@ namespace TALTAREL.Models.Tests
         }
 
         [Fact]
-        public void J3_status_and_VIP_changes_show_in_the_joined_status_text_and_payment_date()
+        public void Status_and_VIP_changes_show_in_the_joined_status_text_and_payment_date()
         {
             int id;
             using (var db = Db.Open())
@@ -110,7 +110,7 @@ namespace TALTAREL.Models.Tests
         }
 
         [Fact]
-        public void J3_each_DeleteAll_procedure_clears_one_kind_of_a_members_rows()
+        public void Each_DeleteAll_procedure_clears_one_kind_of_a_members_rows()
         {
             int a, b, c;
             using (var db = Db.Open())
@@ -149,7 +149,7 @@ namespace TALTAREL.Models.Tests
         }
 
         [Fact]
-        public void J3_DeleteUser_removes_a_member_who_still_has_comments_and_the_replies_to_them()
+        public void DeleteUser_removes_a_member_who_still_has_comments_and_the_replies_to_them()
         {
             int a, keptId;
             using (var db = Db.Open())
@@ -173,7 +173,7 @@ namespace TALTAREL.Models.Tests
         }
 
         [Fact]
-        public void J3_an_id_or_name_that_matches_nothing_gives_an_empty_result_and_0_rows()
+        public void An_id_or_name_that_matches_nothing_gives_an_empty_result_and_0_rows()
         {
             var nobody = Db.Unique("khongai");
             using (var db = Db.Open())
@@ -193,7 +193,7 @@ namespace TALTAREL.Models.Tests
         }
 
         [Fact]
-        public void J4_members_are_found_by_a_part_of_their_full_name_or_city()
+        public void Members_are_found_by_a_part_of_their_full_name_or_city()
         {
             var city = Db.Unique("Đà Nẵng");
             User tung, mai, lan;
@@ -217,7 +217,7 @@ namespace TALTAREL.Models.Tests
         }
 
         [Fact]
-        public void J4_a_null_filter_parameter_filters_nothing()
+        public void A_null_filter_parameter_filters_nothing()
         {
             var city = Db.Unique("Huế");
             int a, b, parentA, parentB;
@@ -253,7 +253,7 @@ namespace TALTAREL.Models.Tests
         }
 
         [Fact]
-        public void J4_the_age_and_birthday_ranges_include_their_edges()
+        public void The_age_and_birthday_ranges_include_their_edges()
         {
             var city = Db.Unique("Cần Thơ");
             var born = DateTime.Today.AddYears(-30);
@@ -279,7 +279,7 @@ namespace TALTAREL.Models.Tests
         }
 
         [Fact]
-        public void J17_the_scalar_lookups_give_a_members_id_the_first_row_of_each_table_and_the_newest_album()
+        public void The_scalar_lookups_give_a_members_id_the_first_row_of_each_table_and_the_newest_album()
         {
             User lan = null;
             var albumId = 0;

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace TALTAREL.Models.Tests
 {
-    // J11 messages, J12 consultants, J13 consultings, J14 menu and online support.
+    // Messages, consultants, consultings, menu and online support.
     public class MessageConsultantTests
     {
         static Message AddMessage(DBContainer db, User from, User to, string title, DateTime at, bool unRead = true, bool isReply = false)
@@ -33,7 +33,7 @@ namespace TALTAREL.Models.Tests
         }
 
         [Fact]
-        public void J11_messages_are_read_filtered_hidden_and_deleted_with_both_members_joined()
+        public void Messages_are_read_filtered_hidden_and_deleted_with_both_members_joined()
         {
             var at = new DateTime(2011, 9, 2, 20, 15, 0);
             User an, binh;
@@ -153,7 +153,7 @@ namespace TALTAREL.Models.Tests
         }
 
         [Fact]
-        public void J12_consultants_are_listed_found_and_deleted_with_their_status_text()
+        public void Consultants_are_listed_found_and_deleted_with_their_status_text()
         {
             var name = Db.Unique("Lê Thị Hoa");
             int id;
@@ -212,7 +212,7 @@ namespace TALTAREL.Models.Tests
         }
 
         [Fact]
-        public void J13_consultings_are_listed_found_and_deleted_with_their_status_text()
+        public void Consultings_are_listed_found_and_deleted_with_their_status_text()
         {
             int id;
             using (var db = Db.Open())
@@ -256,7 +256,7 @@ namespace TALTAREL.Models.Tests
         }
 
         [Fact]
-        public void J14_menus_are_listed_and_found_and_the_active_support_row_gives_the_mail_settings()
+        public void Menus_are_listed_and_found_and_the_active_support_row_gives_the_mail_settings()
         {
             var menuName = Db.Unique("Hỏi đáp");
             int menuId, osId;

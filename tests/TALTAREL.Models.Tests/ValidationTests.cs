@@ -7,7 +7,7 @@ using Xunit;
 
 namespace TALTAREL.Models.Tests
 {
-    // J15: the buddy-class rules, applied as ASP.NET MVC model binding applies them.
+    // Validation: the buddy-class rules, applied as ASP.NET MVC model binding applies them.
     public class ValidationTests
     {
         static List<string> Errors(object model)
