@@ -7,7 +7,7 @@ namespace TALTAREL.Models
     [Serializable()]
     [DataContractAttribute(IsReference=true)]
     [EdmEntityTypeAttribute(NamespaceName="DB", Name="Consulting")]
-    [global::System.ComponentModel.DataAnnotations.MetadataTypeAttribute(typeof(Consultingt_Validation))]
+    [global::System.ComponentModel.DataAnnotations.MetadataTypeAttribute(typeof(Consulting_Validation))]
     public class Consulting : EntityObject
     {
         #region Factory Method

@@ -3,7 +3,7 @@ using System.Web;
 
 namespace TALTAREL.Models
 {
-    public class Consultingt_Validation
+    public class Consulting_Validation
     {
         [StringLength(1000, ErrorMessage = "câu hỏi quá dài!")]
         [Required(ErrorMessage = "Nhập câu hỏi!")]
