@@ -4,7 +4,7 @@ using System.Runtime.Serialization;
 
 namespace TALTAREL.Models
 {
-    #region Entities
+    #region Complex Types
 
     /// <summary>
     /// No Metadata Documentation available.

@@ -22,7 +22,7 @@ namespace TALTAREL.Models {
         private string _FullNameSend;
         private string _UserNameReceipt;
         private string _UserFullNameReceipt;
-        public static Models.GetAllMessages_Result CreateGetAllMessages_Result(int messageID) {
+        public static GetAllMessages_Result CreateGetAllMessages_Result(int messageID) {
             return new GetAllMessages_Result() {
                 MessageID=messageID
             };
@@ -202,7 +202,7 @@ namespace TALTAREL.Models {
         private string _MessageDesc;
         private Nullable<bool> _MessageUnRead;
         private Nullable<bool> _MessageIsReply;
-        public static Models.GetAllMessagesIsReply_Result CreateGetAllMessagesIsReply_Result(int messageID) {
+        public static GetAllMessagesIsReply_Result CreateGetAllMessagesIsReply_Result(int messageID) {
             return new GetAllMessagesIsReply_Result() {
                 MessageID=messageID
             };
@@ -382,7 +382,7 @@ namespace TALTAREL.Models {
         private string _MessageDesc;
         private Nullable<bool> _MessageUnRead;
         private Nullable<bool> _MessageIsReply;
-        public static Models.GetAllMessagesUnRead_Result CreateGetAllMessagesUnRead_Result(int messageID) {
+        public static GetAllMessagesUnRead_Result CreateGetAllMessagesUnRead_Result(int messageID) {
             return new GetAllMessagesUnRead_Result() {
                 MessageID=messageID
             };
@@ -557,7 +557,7 @@ namespace TALTAREL.Models {
         private string _PhotoPath;
         private string _StatusText;
         private string _AlbumName;
-        public static Models.GetAllPhotos_Result CreateGetAllPhotos_Result(int photoID, string status, int albumID, global::System.DateTime dateUpload, string albumName) {
+        public static GetAllPhotos_Result CreateGetAllPhotos_Result(int photoID, string status, int albumID, global::System.DateTime dateUpload, string albumName) {
             return new GetAllPhotos_Result() {
                 PhotoID=photoID, 
                 Status=status, 
