@@ -2,7 +2,7 @@ using System;
 using System.Linq;
 using TALTAREL.Models;
 
-// The library's example: a member writes a blog, gets a comment and answers it.
+// The library's example: a member writes a blog, comments on it and answers the comment.
 int commentId;
 using (var db = new DBContainer())
 {

@@ -38,7 +38,7 @@ namespace MariaDbProvider
                 sql.Append(" FROM ").Append(From);
                 if (Where.Count > 0) sql.Append(" WHERE ").Append(string.Join(" AND ", Where));
                 if (OrderBy != null) sql.Append(" ORDER BY ").Append(OrderBy);
-                if (Limit != null || Offset != null) sql.Append(" LIMIT ").Append(Limit ?? "18446744073709551615");
+                if (Limit != null || Offset != null) sql.Append(" LIMIT ").Append(Limit ?? ulong.MaxValue.ToString());
                 if (Offset != null) sql.Append(" OFFSET ").Append(Offset);
                 return sql.ToString();
             }

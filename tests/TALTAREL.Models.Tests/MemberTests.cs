@@ -98,7 +98,7 @@ namespace TALTAREL.Models.Tests
             }
         }
 
-        static int[] Kinds(DBContainer db, int id)
+        static int[] RowCountsOf(DBContainer db, int id)
         {
             return new[]
             {
@@ -135,16 +135,16 @@ namespace TALTAREL.Models.Tests
             }
             using (var db = Db.Open())
             {
-                Assert.Equal(new[] { 2, 2, 2, 1 }, Kinds(db, a));
+                Assert.Equal(new[] { 2, 2, 2, 1 }, RowCountsOf(db, a));
                 Assert.Equal(2, db.DeleteAllCommentByUserID(a));
-                Assert.Equal(new[] { 0, 2, 2, 1 }, Kinds(db, a));
+                Assert.Equal(new[] { 0, 2, 2, 1 }, RowCountsOf(db, a));
                 Assert.Equal(2, db.DeleteAllMessageByUserID(a));
-                Assert.Equal(new[] { 0, 0, 2, 1 }, Kinds(db, a));
+                Assert.Equal(new[] { 0, 0, 2, 1 }, RowCountsOf(db, a));
                 Assert.Equal(2, db.DeleteAllFriendByUserID(a));
-                Assert.Equal(new[] { 0, 0, 0, 1 }, Kinds(db, a));
+                Assert.Equal(new[] { 0, 0, 0, 1 }, RowCountsOf(db, a));
                 Assert.Equal(1, db.DeleteShareVideoByUserID(a));
-                Assert.Equal(new[] { 0, 0, 0, 0 }, Kinds(db, a));
-                Assert.Equal(new[] { 1, 1, 1, 1 }, Kinds(db, c));
+                Assert.Equal(new[] { 0, 0, 0, 0 }, RowCountsOf(db, a));
+                Assert.Equal(new[] { 1, 1, 1, 1 }, RowCountsOf(db, c));
             }
         }
 
